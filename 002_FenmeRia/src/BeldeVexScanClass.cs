@@ -115,5 +115,163 @@ namespace FenmeRia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(243)]
         public virtual extern void SetCropBorder([In] bool v);
+        [DispId(202)]
+        public virtual extern string ScannerName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(203)]
+        public virtual extern int Pixel_Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(204)]
+        public virtual extern bool Duplex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(205)]
+        public virtual extern int Resolution
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(206)]
+        public virtual extern bool ShowSetupBeforeScan
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(207)]
+        public virtual extern int Rotation
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(209)]
+        public virtual extern bool AutoCheckBlankPage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(210)]
+        public virtual extern bool MultiThread
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(211)]
+        public virtual extern bool PreView
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(214)]
+        public virtual extern bool ShowIndicators
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(216)]
+        public virtual extern bool TextEnhance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(223)]
+        public virtual extern int PaperSize
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(227)]
+        public virtual extern int Brightness
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(228)]
+        public virtual extern int Contrast
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(229)]
+        public virtual extern bool Invert
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(230)]
+        public virtual extern double CustomScanWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(231)]
+        public virtual extern double CustomScanHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [DispId(240)]
+        public virtual extern bool AutoFeed
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(202)]
+        public virtual extern event IBeldeVexScanEvents_OnBeforeScanEventHandler OnBeforeScan;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(203)]
+        public virtual extern event IBeldeVexScanEvents_OnPageDoneEventHandler OnPageDone;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(204)]
+        public virtual extern event IBeldeVexScanEvents_OnScanDoneEventHandler OnScanDone;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(205)]
+        public virtual extern event IBeldeVexScanEvents_OnScanErrorEventHandler OnScanError;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201)]
+        public virtual extern event IBeldeVexScanEvents_OnPageDoneDibEventHandler OnPageDoneDib;
     }
 }

@@ -355,5 +355,214 @@ namespace FenmeRia {
         /// </summary>
         [DispId(243)]
         void SetCropBorder([In()] [MarshalAs(UnmanagedType.VariantBool)] bool v);
+        
+        /// <summary>
+        /// Dispid for property ScannerName
+        /// </summary>
+        [DispId(202)]
+        string ScannerName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        /// <summary>
+        /// Dispid for property Pixel_Type
+        /// </summary>
+        [DispId(203)]
+        int Pixel_Type {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property Duplex
+        /// </summary>
+        [DispId(204)]
+        bool Duplex {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property Resolution
+        /// </summary>
+        [DispId(205)]
+        int Resolution {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property ShowSetupBeforeScan
+        /// </summary>
+        [DispId(206)]
+        bool ShowSetupBeforeScan {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property Rotation
+        /// </summary>
+        [DispId(207)]
+        int Rotation {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property AutoCheckBlankPage
+        /// </summary>
+        [DispId(209)]
+        bool AutoCheckBlankPage {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property MultiThread
+        /// </summary>
+        [DispId(210)]
+        bool MultiThread {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property PreView
+        /// </summary>
+        [DispId(211)]
+        bool PreView {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property ShowIndicators
+        /// </summary>
+        [DispId(214)]
+        bool ShowIndicators {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property TextEnhance
+        /// </summary>
+        [DispId(216)]
+        bool TextEnhance {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property PaperSize
+        /// </summary>
+        [DispId(223)]
+        int PaperSize {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property Brightness
+        /// </summary>
+        [DispId(227)]
+        int Brightness {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property Contrast
+        /// </summary>
+        [DispId(228)]
+        int Contrast {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property Invert
+        /// </summary>
+        [DispId(229)]
+        bool Invert {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property CustomScanWidth
+        /// </summary>
+        [DispId(230)]
+        double CustomScanWidth {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property CustomScanHeight
+        /// </summary>
+        [DispId(231)]
+        double CustomScanHeight {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Dispid for property AutoFeed
+        /// </summary>
+        [DispId(240)]
+        bool AutoFeed {
+            [return: MarshalAs(UnmanagedType.VariantBool)]
+            get;
+            [param: MarshalAs(UnmanagedType.VariantBool)]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// Event interface for DispInterface IBeldeVexScanEvents; the runtime serves it through
+    /// IBeldeVexScanEvents_EventProvider
+    /// </summary>
+    [ComEventInterface(typeof(IBeldeVexScanEvents), typeof(IBeldeVexScanEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface IBeldeVexScanEvents_Event {
+        
+        event IBeldeVexScanEvents_OnBeforeScanEventHandler OnBeforeScan;
+        
+        event IBeldeVexScanEvents_OnPageDoneEventHandler OnPageDone;
+        
+        event IBeldeVexScanEvents_OnScanDoneEventHandler OnScanDone;
+        
+        event IBeldeVexScanEvents_OnScanErrorEventHandler OnScanError;
+        
+        event IBeldeVexScanEvents_OnPageDoneDibEventHandler OnPageDoneDib;
+    }
+    
+    /// <summary>
+    /// Coclass interface BeldeVexScan: new BeldeVexScan() creates a BeldeVexScanClass
+    /// </summary>
+    [ComImport()]
+    [Guid("981D5448-F8FB-4A35-A2C6-7D5172F56E3A")]
+    [CoClass(typeof(BeldeVexScanClass))]
+    public interface BeldeVexScan : IBeldeVexScan, IBeldeVexScanEvents_Event {
     }
 }
