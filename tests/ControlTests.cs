@@ -216,7 +216,8 @@ public class ControlTests : IDisposable
         component.SelectScanner();
         component.Resolution = 100;
         Type providerType = typeof(IBeldeVexScanEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-        var provider = (IBeldeVexScanEvents_Event)Activator.CreateInstance(providerType, component);
+        Func<IBeldeVexScanEvents_Event> newProvider = () => (IBeldeVexScanEvents_Event)Activator.CreateInstance(providerType, component);
+        var provider = newProvider();
         FenmeRia.IBeldeVexScanEvents_OnPageDoneEventHandler first = f => events.Add("first " + Path.GetFileName(f));
         provider.OnBeforeScan += () => events.Add("OnBeforeScan");
         provider.OnPageDone += first;
@@ -230,6 +231,12 @@ public class ControlTests : IDisposable
         component.ScanToDib(0);
         component.ScanImage(0, output, "c", "png");
         ((IDisposable)provider).Dispose();
+        // A provider that is never disposed unadvises its sinks when the GC finalizes it.
+        var thread = new System.Threading.Thread(() => newProvider().OnScanError += (code, additional) => events.Add("not finalized"));
+        thread.Start();
+        thread.Join();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         component.ScanImage(0, output, "d", "png");
         Assert.Equal(new[] {
             "OnBeforeScan", "first a1.png", "second a1.png", "OnScanDone",

@@ -4,7 +4,7 @@ namespace FenmeRia
 using System;
 
 /// <summary>
-/// The other part of IBeldeVexScanEvents_EventProvider: Finalize, and the events of
+/// The other part of IBeldeVexScanEvents_EventProvider: its finalizer, and the events of
 /// IBeldeVexScanEvents_Event, each routed to its add_ and remove_ method.
 /// </summary>
 internal sealed partial class IBeldeVexScanEvents_EventProvider
@@ -40,12 +40,19 @@ internal sealed partial class IBeldeVexScanEvents_EventProvider
 	}
 	
 	/// <summary>
-	/// Unadvises every sink still listed and releases the connection point, as the remove_ methods
-	/// do for the last one. Like any finalizer it throws nothing: a failure is swallowed.
+	/// Runs when the GC collects an instance that was not disposed.
 	/// </summary>
-#pragma warning disable 465
-	public void Finalize()
-#pragma warning restore 465
+	~IBeldeVexScanEvents_EventProvider()
+	{
+		this.Cleanup();
+	}
+	
+	/// <summary>
+	/// The work of the finalizer, which Dispose runs too: unadvises every sink still listed and
+	/// releases the connection point, as the remove_ methods do for the last one. Like any
+	/// finalizer it throws nothing: a failure is swallowed.
+	/// </summary>
+	private void Cleanup()
 	{
 		lock(this)
 		{

@@ -419,8 +419,8 @@ internal sealed partial class IBeldeVexScanEvents_EventProvider : IBeldeVexScanE
 	/// </summary>
 	public void Dispose()
 	{
-		// Runs Finalize directly, then tells the GC not to call it a second time for this object.
-		this.Finalize();
+		// Runs the finalizer's work directly, then tells the GC not to run the finalizer for this object.
+		this.Cleanup();
 		System.GC.SuppressFinalize(this);
 	}
 }
