@@ -437,8 +437,7 @@ namespace AxFenmeRia {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ScanToDib", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.ScanToDib(nNum);
-            return ret;
+            return this.ocx.ScanToDib(nNum);
         }
         
         /// <summary>
@@ -534,16 +533,14 @@ namespace AxFenmeRia {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetLastScanFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetLastScanFile();
-            return ret;
+            return this.ocx.GetLastScanFile();
         }
         
         public virtual bool SelectScannerByName(string sname) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SelectScannerByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SelectScannerByName(sname);
-            return ret;
+            return this.ocx.SelectScannerByName(sname);
         }
         
         /// <summary>
@@ -554,16 +551,14 @@ namespace AxFenmeRia {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetScanFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetScanFiles();
-            return ret;
+            return this.ocx.GetScanFiles();
         }
         
         public virtual string GetCanonScanners() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCanonScanners", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetCanonScanners();
-            return ret;
+            return this.ocx.GetCanonScanners();
         }
         
         public virtual void SetCropBorder(bool v) {
@@ -577,8 +572,7 @@ namespace AxFenmeRia {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetScannerLicense", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetScannerLicense();
-            return ret;
+            return this.ocx.GetScannerLicense();
         }
         
         /// <summary>
@@ -600,16 +594,14 @@ namespace AxFenmeRia {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ScanDelDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.ScanDelDir(sFileDir);
-            return ret;
+            return this.ocx.ScanDelDir(sFileDir);
         }
         
         public virtual bool ScanCreateDir(string sFileDir) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ScanCreateDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.ScanCreateDir(sFileDir);
-            return ret;
+            return this.ocx.ScanCreateDir(sFileDir);
         }
         
         /// <summary>
@@ -619,24 +611,21 @@ namespace AxFenmeRia {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ScanRenameFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.ScanRenameFile(sSource, sDest);
-            return ret;
+            return this.ocx.ScanRenameFile(sSource, sDest);
         }
         
         public virtual bool ScanHavePaper() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ScanHavePaper", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.ScanHavePaper();
-            return ret;
+            return this.ocx.ScanHavePaper();
         }
         
         public virtual bool SelectScanner() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SelectScanner", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SelectScanner();
-            return ret;
+            return this.ocx.SelectScanner();
         }
         
         /// <summary>
@@ -647,8 +636,7 @@ namespace AxFenmeRia {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveFilesToPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SaveFilesToPdf(strPdfFileName, strSrcFileNames, nSrcFileCount);
-            return ret;
+            return this.ocx.SaveFilesToPdf(strPdfFileName, strSrcFileNames, nSrcFileCount);
         }
         
         /// <summary>

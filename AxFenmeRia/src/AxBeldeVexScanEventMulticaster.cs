@@ -21,28 +21,24 @@ namespace AxFenmeRia
 
         public virtual void OnBeforeScan()
         {
-            EventArgs e = new EventArgs();
             // Each event is raised with parent as sender, so handlers get the form control rather
             // than this sink.
-            parent.RaiseOnOnBeforeScan(parent, e);
+            parent.RaiseOnOnBeforeScan(parent, new EventArgs());
         }
 
         public virtual void OnPageDone(string strFileName)
         {
-            IBeldeVexScanEvents_OnPageDoneEvent e = new IBeldeVexScanEvents_OnPageDoneEvent(strFileName);
-            parent.RaiseOnOnPageDone(parent, e);
+            parent.RaiseOnOnPageDone(parent, new IBeldeVexScanEvents_OnPageDoneEvent(strFileName));
         }
 
         public virtual void OnScanDone()
         {
-            EventArgs e = new EventArgs();
-            parent.RaiseOnOnScanDone(parent, e);
+            parent.RaiseOnOnScanDone(parent, new EventArgs());
         }
 
         public virtual void OnScanError(int errorCode, int additional)
         {
-            IBeldeVexScanEvents_OnScanErrorEvent e = new IBeldeVexScanEvents_OnScanErrorEvent(errorCode, additional);
-            parent.RaiseOnOnScanError(parent, e);
+            parent.RaiseOnOnScanError(parent, new IBeldeVexScanEvents_OnScanErrorEvent(errorCode, additional));
         }
 
         /// <summary>
@@ -50,8 +46,7 @@ namespace AxFenmeRia
         /// </summary>
         public virtual void OnPageDoneDib(int dib, int resolution)
         {
-            IBeldeVexScanEvents_OnPageDoneDibEvent e = new IBeldeVexScanEvents_OnPageDoneDibEvent(dib, resolution);
-            parent.RaiseOnOnPageDoneDib(parent, e);
+            parent.RaiseOnOnPageDoneDib(parent, new IBeldeVexScanEvents_OnPageDoneDibEvent(dib, resolution));
         }
     }
 }
