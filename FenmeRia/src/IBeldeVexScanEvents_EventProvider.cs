@@ -34,14 +34,11 @@ internal sealed partial class IBeldeVexScanEvents_EventProvider : IBeldeVexScanE
 	/// </summary>
 	private void Init()
 	{
-		System.Runtime.InteropServices.ComTypes.IConnectionPoint cpoint = null;
-		
 		// Query for IConnectionPoint pointer by supplying associated event source IID.
-		Guid iid = new Guid(new byte[] { 0xe5, 0xee, 0x98, 0xd9, 0xa5, 0xa, 0x8c, 0x43, 0xa2, 0xf9, 0x21, 0x0, 0xb6, 0x86, 0x34, 0x7b });
+		Guid iid = typeof(IBeldeVexScanEvents).GUID;
 		// The GUID is the IID of the event interface whose connection point is requested. A
 		// failing HRESULT here surfaces as an exception, and in that case the list is not created.
-		this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out cpoint);
-		this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cpoint));
+		this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
 		// Each new connection point starts with an empty list, because every earlier sink was
 		// unadvised before the old point was released.
 		this.m_aEventSinkHelpers = new System.Collections.ArrayList();
