@@ -122,10 +122,7 @@ namespace FenmeRia {
             // the COM caller.
             if ((this.m_OnBeforeScanDelegate != null)) {
                 this.m_OnBeforeScanDelegate();
-            } else {
-                return;
             }
-            return;
         }
         
         /// <summary>
@@ -136,10 +133,7 @@ namespace FenmeRia {
             // strings.
             if ((this.m_OnPageDoneDelegate != null)) {
                 this.m_OnPageDoneDelegate(strFileName);
-            } else {
-                return;
             }
-            return;
         }
         
         /// <summary>
@@ -150,10 +144,7 @@ namespace FenmeRia {
             // pages were produced.
             if ((this.m_OnScanDoneDelegate != null)) {
                 this.m_OnScanDoneDelegate();
-            } else {
-                return;
             }
-            return;
         }
         
         /// <summary>
@@ -164,10 +155,7 @@ namespace FenmeRia {
             // integers. This method gives them no meaning of its own.
             if ((this.m_OnScanErrorDelegate != null)) {
                 this.m_OnScanErrorDelegate(errorCode, additional);
-            } else {
-                return;
             }
-            return;
         }
         
         /// <summary>
@@ -179,10 +167,7 @@ namespace FenmeRia {
             // IBeldeVexScan.
             if ((this.m_OnPageDoneDibDelegate != null)) {
                 this.m_OnPageDoneDibDelegate(dib, resolution);
-            } else {
-                return;
             }
-            return;
         }
     }
     
